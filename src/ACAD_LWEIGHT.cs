@@ -1,0 +1,6 @@
+namespace BricscadDb
+{
+    public enum ACAD_LWEIGHT
+    {
+    }
+}

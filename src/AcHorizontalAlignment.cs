@@ -1,0 +1,6 @@
+namespace BricscadDb
+{
+    public enum AcHorizontalAlignment
+    {
+    }
+}
