@@ -10,6 +10,7 @@ namespace DrawingServer
 {
     public static class Server
     {
+        const uint LocalServer = 4, MultipleUse = 1;
         static readonly object Gate = new object();
         static ClassFactory factory;
 
@@ -22,7 +23,7 @@ namespace DrawingServer
                 if (factory != null)
                     return;
                 factory = new ClassFactory();
-                Marshal.ThrowExceptionForHR(CoRegisterClassObject(typeof(AcadAttributeReferenceClass).GUID, factory, 4, 1, out _));
+                Marshal.ThrowExceptionForHR(CoRegisterClassObject(typeof(AcadAttributeReferenceClass).GUID, factory, LocalServer, MultipleUse, out _));
             }
         }
 
