@@ -3,15 +3,15 @@ namespace BricscadDb
     /// <summary>
     /// Runtime-callable wrapper for a COM coclass: instances are created and backed by the COM
     /// server registered under the Guid below, and every member is an extern stub whose body lives
-    /// in that server, so no managed logic runs here. ClassInterface value 0 means no class
+    /// in that server, so no managed logic runs here. ClassInterfaceType.None means no class
     /// interface is generated, so callers reach members only through the implemented interfaces or
     /// through the public virtual members declared here. The Guid must match the server's
     /// registration exactly; changing it breaks activation and casting.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.Guid("2AD8CAD3-6BCB-4D94-9604-7F001A1308E5")]
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class AcadAttributeReferenceClass : IAcadAttributeReference, AcadAttributeReference, IAcadAttributeReference2
     {
         /// <summary>
@@ -47,12 +47,12 @@ namespace BricscadDb
         public virtual extern AcadDictionary GetExtensionDictionary();
 
         /// <summary>
-        /// TypeLibFunc value 0x40 is the hidden flag from the type library. The member is still
+        /// TypeLibFuncFlags.FHidden is the hidden flag from the type library. The member is still
         /// callable; it is just kept out of browsing tools.
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(1141)]
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         public virtual extern void Erase();
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -170,7 +170,7 @@ namespace BricscadDb
         extern AcadDatabase IAcadAttributeReference2.Database
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [global::System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+            [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
@@ -199,7 +199,7 @@ namespace BricscadDb
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         extern void IAcadAttributeReference2.Erase();
 
         /// <summary>
@@ -361,30 +361,30 @@ namespace BricscadDb
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [global::System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+            [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             get;
         }
 
         extern int IAcadAttributeReference2.EntityType
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [global::System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+            [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             get;
         }
 
         /// <summary>
-        /// This member is marked hidden by TypeLibFunc 0x40, and its lowercase name must stay as it
+        /// This member is marked hidden by TypeLibFuncFlags.FHidden, and its lowercase name must stay as it
         /// is because explicit interface members bind by name and signature.
         /// </summary>
         [global::System.Runtime.InteropServices.ComAliasName("BricscadDb.ACAD_COLOR")]
         extern ACAD_COLOR IAcadAttributeReference2.color
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [global::System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+            [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [return: global::System.Runtime.InteropServices.ComAliasName("BricscadDb.ACAD_COLOR")]
             get;
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [global::System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+            [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [param: global::System.Runtime.InteropServices.In]
             [param: global::System.Runtime.InteropServices.ComAliasName("BricscadDb.ACAD_COLOR")]
             set;
@@ -402,10 +402,10 @@ namespace BricscadDb
         extern AcHorizontalAlignment IAcadAttributeReference2.HorizontalAlignment
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [global::System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+            [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             get;
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [global::System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+            [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [param: global::System.Runtime.InteropServices.In]
             set;
         }
@@ -541,10 +541,10 @@ namespace BricscadDb
         extern AcVerticalAlignment IAcadAttributeReference2.VerticalAlignment
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [global::System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+            [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             get;
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [global::System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+            [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [param: global::System.Runtime.InteropServices.In]
             set;
         }

@@ -18,7 +18,7 @@ namespace BricscadDb
         AcadDictionary GetExtensionDictionary();
 
         [global::System.Runtime.InteropServices.DispId(1141)]
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void Erase();
 
         [global::System.Runtime.InteropServices.DispId(1285)]

@@ -35,7 +35,7 @@ namespace BricscadDb
 
         AcadDatabase Database
         {
-            [global::System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+            [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
@@ -59,7 +59,7 @@ namespace BricscadDb
             get;
         }
 
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void Erase();
 
         AcadAcCmColor TrueColor
@@ -177,23 +177,23 @@ namespace BricscadDb
         string EntityName
         {
             [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [global::System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+            [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             get;
         }
 
         int EntityType
         {
-            [global::System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+            [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             get;
         }
 
         [global::System.Runtime.InteropServices.ComAliasName("BricscadDb.ACAD_COLOR")]
         ACAD_COLOR color
         {
-            [global::System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+            [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [return: global::System.Runtime.InteropServices.ComAliasName("BricscadDb.ACAD_COLOR")]
             get;
-            [global::System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+            [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [param: global::System.Runtime.InteropServices.In]
             [param: global::System.Runtime.InteropServices.ComAliasName("BricscadDb.ACAD_COLOR")]
             set;
@@ -208,9 +208,9 @@ namespace BricscadDb
 
         AcHorizontalAlignment HorizontalAlignment
         {
-            [global::System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+            [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             get;
-            [global::System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+            [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [param: global::System.Runtime.InteropServices.In]
             set;
         }
@@ -315,9 +315,9 @@ namespace BricscadDb
 
         AcVerticalAlignment VerticalAlignment
         {
-            [global::System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+            [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             get;
-            [global::System.Runtime.InteropServices.TypeLibFunc((short)0x40)]
+            [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [param: global::System.Runtime.InteropServices.In]
             set;
         }
